@@ -1,0 +1,90 @@
+using App.Grpc.Protobuf.Common.v1.DTO;
+using Google.Protobuf;
+using Google.Protobuf.Reflection;
+using static App.Grpc.Records.Messages;
+
+namespace App.Grpc.Records;
+
+/// <summary>
+/// The record calls that every service shares, on the stored records of one service.
+/// <typeparamref name="T"/> is the service's stored <c>…Response</c> message.
+/// </summary>
+public class Records<T>(RecordStore store, string kind, string nameField) where T : class, IMessage<T>, new()
+{
+    static readonly MessageDescriptor Descriptor = new T().Descriptor;
+    static readonly MessageParser<T> Parser = new(() => new T());
+
+    public string Kind => kind;
+
+    public T Find(string id) => store.Find(kind, id, Parser);
+
+    public List<T> All() => store.All(kind, Parser).Select(r => r.Record).ToList();
+
+    public static string Id(IMessage message) => (string)Field(message.Descriptor, "id").Accessor.GetValue(message);
+
+    public CommonLookupResDto Lookup(T record) =>
+        new() { Id = Id(record), Name = (string)Field(Descriptor, nameField).Accessor.GetValue(record) };
+
+    public Task<TReply> GetById<TReply>(CommonActionByIdReqDto request) where TReply : IMessage, new() => ById<TReply>(request, r => r);
+
+    public Task<CommonLookupResDtoMessage> LookupGetById(CommonActionByIdReqDto request) => ById<CommonLookupResDtoMessage>(request, Lookup);
+
+    public Task<TReply> GetAllByIds<TReply>(CommonActionByIdsReqDto request) where TReply : IMessage, new() =>
+        Task.FromResult(List<TReply>(ByIds(request).Select(r => (IMessage)r)));
+
+    public Task<CommonLookupListResDtoMessage> LookupGetAllByIds(CommonActionByIdsReqDto request) =>
+        Task.FromResult(List<CommonLookupListResDtoMessage>(ByIds(request).Select(Lookup)));
+
+    public Task<TReply> GetAll<TReply>(CommonGetAllReqDto request) where TReply : IMessage, new() => Page<TReply>(request.Search, request.Filters, request.Orders, null, r => r);
+
+    public Task<CommonLookupListResDtoMessage> LookupGetAll(CommonGetAllReqDto request) => Page<CommonLookupListResDtoMessage>(request.Search, request.Filters, request.Orders, null, Lookup);
+
+    public Task<TReply> GetPage<TReply>(CommonGetPageReqDto request) where TReply : IMessage, new() => Page<TReply>(request.Search, request.Filters, request.Orders, request, r => r);
+
+    public Task<CommonLookupPageResDtoMessage> LookupGetPage(CommonGetPageReqDto request) => Page<CommonLookupPageResDtoMessage>(request.Search, request.Filters, request.Orders, request, Lookup);
+
+    /// <summary>Stores a new record with the request's fields and a new id.</summary>
+    public Task<TReply> Add<TReply>(IMessage request) where TReply : IMessage, new()
+    {
+        var record = Copy(request, new T());
+        Field(Descriptor, "id").Accessor.SetValue(record, Guid.NewGuid().ToString());
+        store.Add(kind, Id(record), record);
+        return Task.FromResult(Ok<TReply>(record));
+    }
+
+    /// <summary>Replaces the fields of the record with the request's id.</summary>
+    public Task<TReply> Update<TReply>(IMessage request) where TReply : IMessage, new()
+    {
+        if (Find(Id(request)) == null)
+            return Task.FromResult(NotFound<TReply>(Id(request)));
+        var record = Copy(request, new T());
+        store.Update(kind, Id(record), record);
+        return Task.FromResult(Ok<TReply>(record));
+    }
+
+    public Task<CommondEmptyResDtoMessage> Delete(CommonActionByIdReqDto request) =>
+        Task.FromResult(store.Delete(kind, request.Id) ? Ok<CommondEmptyResDtoMessage>() : NotFound<CommondEmptyResDtoMessage>(request.Id));
+
+    Task<TReply> ById<TReply>(CommonActionByIdReqDto request, Func<T, IMessage> item) where TReply : IMessage, new() =>
+        Task.FromResult(Find(request.Id) is { } record ? Ok<TReply>(item(record)) : NotFound<TReply>(request.Id));
+
+    IEnumerable<T> ByIds(CommonActionByIdsReqDto request) => request.Ids.Select(Find).Where(r => r != null);
+
+    /// <summary>
+    /// The records that search, filters and orders select, each as <paramref name="item"/> makes it;
+    /// paged when <paramref name="page"/> is given.
+    /// </summary>
+    Task<TReply> Page<TReply>(string search, IDictionary<string, CommonPropFilterItemDto> filters, IDictionary<string, CommonPropOrderValue> orders,
+        CommonGetPageReqDto page, Func<T, IMessage> item) where TReply : IMessage, new()
+    {
+        var errors = new Dictionary<string, string>();
+        var selected = Select(All(), search, filters, orders, errors);
+        if (selected == null)
+            return Task.FromResult(Invalid<TReply>(errors));
+        if (page == null)
+            return Task.FromResult(List<TReply>(selected.Select(item)));
+        int number = Math.Max(page.Page, 1), size = page.PageSize < 1 ? 10 : page.PageSize;
+        var info = new CommonPageInfoResDto { Page = number, PageSize = size, TotalItems = selected.Count, TotalPages = (selected.Count + size - 1) / size };
+        return Task.FromResult(List<TReply>(selected.Skip((number - 1) * size).Take(size).Select(item), info));
+    }
+}
