@@ -21,6 +21,7 @@ app.MapGrpcService<CodeOfConductsService>();
 app.MapGrpcService<ControlMeasureUnitsService>();
 app.MapGrpcService<SetUpControlsService>();
 app.MapGrpcService<SetUpControlsCategorysService>();
+app.MapGrpcService<ServiceLevelAgreementsService>();
 app.Run();
 
 public partial class Program { }

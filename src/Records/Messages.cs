@@ -94,8 +94,8 @@ public static class Messages
         return Ok<TReply>(data);
     }
 
-    public static TReply NotFound<TReply>(string id) where TReply : IMessage, new() =>
-        Reply<TReply>(404, "Not found", new Dictionary<string, string> { [id] = "No record has this id" }, null);
+    public static TReply NotFound<TReply>(params IEnumerable<string> ids) where TReply : IMessage, new() =>
+        Reply<TReply>(404, "Not found", ids.Distinct().ToDictionary(id => id, id => "No record has this id"), null);
 
     public static TReply Invalid<TReply>(IDictionary<string, string> errors) where TReply : IMessage, new() =>
         Reply<TReply>(400, "Invalid request", errors, null);
