@@ -1,8 +1,10 @@
 using App.Grpc.Protobuf.Common.v1.DTO;
 using App.Grpc.Protobuf.sanedcompliances.ExpiryDocuments.v1.DTO;
+using App.Grpc.Protobuf.sanedcompliances.ServiceLevelAgreements.v1.DTO;
 using App.Grpc.Protobuf.sanedcompliances.setupcontrols.v1.DTO;
 using App.Grpc.Protobuf.sanedcompliances.setupcontrolscategorys.v1.DTO;
 using Google.Protobuf.WellKnownTypes;
+using Agreements = App.Grpc.Protobuf.sanedcompliances.ServiceLevelAgreements.v1.sanedcompliancesServiceLevelAgreements;
 using CAPCategorys = App.Grpc.Protobuf.sanedcompliances.capcategorys.v1.sanedcompliancesCAPCategorys;
 using ExpiryDocuments = App.Grpc.Protobuf.sanedcompliances.ExpiryDocuments.v1.sanedcompliancesExpiryDocuments;
 using SetUpControls = App.Grpc.Protobuf.sanedcompliances.setupcontrols.v1.sanedcompliancesSetUpControls;
@@ -14,7 +16,7 @@ namespace App.Grpc.Tests;
 public class QueryTests
 {
     [Fact]
-    public void FiltersMatchTheFieldsTextIgnoringCase()
+    public void FiltersMatchTheFieldsTextIgnoringCaseAndAnyElementOfARepeatedField()
     {
         using var server = new Server();
         var controls = new SetUpControls.sanedcompliancesSetUpControlsClient(server.Channel);
@@ -24,6 +26,12 @@ public class QueryTests
 
         var request = new CommonGetAllReqDto { Filters = { ["categoryid"] = new() { Value = "It" }, ["RedFrom"] = new() { Value = "5" } } };
         Assert.Equal(["Access"], controls.GetAll(request).Data.Items.Select(c => c.ControlName));
+
+        var agreements = new Agreements.sanedcompliancesServiceLevelAgreementsClient(server.Channel);
+        agreements.Add(new CreateServiceLevelAgreementsRequest { Title = "Support", Customersid = { "c1", "C2" } });
+        agreements.Add(new CreateServiceLevelAgreementsRequest { Title = "Hosting", Customersid = { "c3" } });
+        var byCustomer = new CommonGetAllReqDto { Filters = { ["Customersid"] = new() { Value = "c2" } } };
+        Assert.Equal(["Support"], agreements.GetAll(byCustomer).Data.Items.Select(a => a.Title));
     }
 
     [Fact]
