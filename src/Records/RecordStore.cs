@@ -22,9 +22,9 @@ public class RecordStore
         Run("INSERT INTO records (kind, id, created_at, data) VALUES ($kind, $id, $created_at, $data)",
             command => command.ExecuteNonQuery(), ("$kind", kind), ("$id", id), ("$created_at", DateTime.UtcNow.ToString("o")), ("$data", record.ToByteArray()));
 
-    public void Update(string kind, string id, IMessage record) =>
+    public bool Update(string kind, string id, IMessage record) =>
         Run("UPDATE records SET data = $data WHERE kind = $kind AND id = $id",
-            command => command.ExecuteNonQuery(), ("$kind", kind), ("$id", id), ("$data", record.ToByteArray()));
+            command => command.ExecuteNonQuery(), ("$kind", kind), ("$id", id), ("$data", record.ToByteArray())) > 0;
 
     public bool Delete(string kind, string id) =>
         Run("DELETE FROM records WHERE kind = $kind AND id = $id", command => command.ExecuteNonQuery(), ("$kind", kind), ("$id", id)) > 0;

@@ -74,8 +74,11 @@ public class Records<T>(RecordStore store, string kind, string nameField) where 
         Task.FromResult(Ok<TReply>(Insert(Copy(request, new T()))));
 
     /// <summary>Replaces the fields of the record with the request's id.</summary>
-    public Task<TReply> Update<TReply>(IMessage request) where TReply : IMessage, new() =>
-        Task.FromResult(Find(Id(request)) == null ? NotFound<TReply>(Id(request)) : Ok<TReply>(Replace(Copy(request, new T()))));
+    public Task<TReply> Update<TReply>(IMessage request) where TReply : IMessage, new()
+    {
+        var record = Copy(request, new T());
+        return Task.FromResult(store.Update(kind, Id(record), record) ? Ok<TReply>(record) : NotFound<TReply>(Id(record)));
+    }
 
     public Task<CommondEmptyResDtoMessage> Delete(CommonActionByIdReqDto request) =>
         Task.FromResult(Remove(request.Id) ? Ok<CommondEmptyResDtoMessage>() : NotFound<CommondEmptyResDtoMessage>(request.Id));
