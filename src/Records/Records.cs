@@ -102,7 +102,7 @@ public class Records<T>(RecordStore store, string kind, string nameField) where 
         if (page == null)
             return Task.FromResult(List<TReply>(selected.Select(item)));
         int number = Math.Max(page.Page, 1), size = page.PageSize < 1 ? 10 : page.PageSize;
-        var info = new CommonPageInfoResDto { Page = number, PageSize = size, TotalItems = selected.Count, TotalPages = (selected.Count + size - 1) / size };
-        return Task.FromResult(List<TReply>(selected.Skip((number - 1) * size).Take(size).Select(item), info));
+        var info = new CommonPageInfoResDto { Page = number, PageSize = size, TotalItems = selected.Count, TotalPages = (int)((selected.Count + (long)size - 1) / size) };
+        return Task.FromResult(List<TReply>(selected.Skip((int)Math.Min((number - 1L) * size, selected.Count)).Take(size).Select(item), info));
     }
 }

@@ -66,6 +66,10 @@ public class QueryTests
         var first = categories.LookupGetPage(new CommonGetPageReqDto { Page = 0, PageSize = 0 }).Data;
         Assert.Equal(5, first.Items.Count);
         Assert.Equal(new CommonPageInfoResDto { Page = 1, PageSize = 10, TotalItems = 5, TotalPages = 1 }, first.PageInfo);
+
+        var all = categories.GetPage(new CommonGetPageReqDto { Page = 1, PageSize = int.MaxValue }).Data;
+        Assert.Equal((5, 1), (all.Items.Count, all.PageInfo.TotalPages));
+        Assert.Empty(categories.GetPage(new CommonGetPageReqDto { Page = 300_000_000, PageSize = 10 }).Data.Items);
     }
 
     [Fact]
