@@ -6,7 +6,7 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace App.Grpc.Protobuf.sanedcompliance.riskprobabilities.v1 {
 
-  /// <summary>Holder for reflection information generated from api/saned-compliance/riskprobabilities/v1/riskprobability-v1.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedcompliance/riskprobabilities/v1/riskprobability-v1.proto</summary>
   public static partial class RiskprobabilityV1Reflection {
     #region Descriptor
 

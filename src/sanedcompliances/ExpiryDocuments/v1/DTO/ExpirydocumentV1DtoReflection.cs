@@ -5,11 +5,11 @@ using pbr = global::Google.Protobuf.Reflection;
 
 namespace App.Grpc.Protobuf.sanedcompliances.ExpiryDocuments.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from Api/sanedcompliance/expirydocument/v1/expirydocument-v1-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedcompliance/expirydocument/v1/expirydocument-v1-dto.proto</summary>
   public static partial class ExpirydocumentV1DtoReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/sanedcompliance/expirydocument/v1/expirydocument-v1-dto.proto</summary>
+    /// <summary>File descriptor for api/sanedcompliance/expirydocument/v1/expirydocument-v1-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // Callers get the same descriptor instance every time; it is built once and never replaced.
       get { return descriptor; }

@@ -7,11 +7,11 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace App.Grpc.Protobuf.sanedcompliances.setupcontrolscategorys.v1.DTO {
 
-  /// <summary>Holder for reflection information generated from Api/sanedcompliance/setupcontrolscategorys/v1/setupcontrolscategory-v1-dto.proto</summary>
+  /// <summary>Holder for reflection information generated from api/sanedcompliance/setupcontrolscategorys/v1/setupcontrolscategory-v1-dto.proto</summary>
   public static partial class SetupcontrolscategoryV1DtoReflection {
 
     #region Descriptor
-    /// <summary>File descriptor for Api/sanedcompliance/setupcontrolscategorys/v1/setupcontrolscategory-v1-dto.proto</summary>
+    /// <summary>File descriptor for api/sanedcompliance/setupcontrolscategorys/v1/setupcontrolscategory-v1-dto.proto</summary>
     public static pbr::FileDescriptor Descriptor {
       // By the time this getter runs, the static constructor has completed, so the result is never
       // null. Message types here reach their descriptors through this property, so it fixes the
