@@ -2,7 +2,6 @@
 #region Designer generated code
 
 using grpc = global::Grpc.Core;
-using scheduler_managementcontrols = global::App.Grpc.Protobuf.sanedcompliances.setupcontrols.v1.DTO;
 using wrappers = global::Google.Protobuf.WellKnownTypes;
 using dtos = global::App.Grpc.Protobuf.Common.v1.DTO;
 using pb = global::Google.Protobuf;
