@@ -80,7 +80,7 @@ public static class Messages
         : a is IComparable and not string ? Comparer.Default.Compare(a, b)
         : string.Compare(Text(a), Text(b), StringComparison.OrdinalIgnoreCase));
 
-    public static TReply Ok<TReply>(IMessage data = null) where TReply : IMessage, new() => Reply<TReply>(200, null, null, data);
+    public static TReply Ok<TReply>(IMessage data = null) where TReply : IMessage, new() => Reply<TReply>(StatusCodes.Status200OK, null, null, data);
 
     /// <summary>A reply whose <c>data</c> holds <paramref name="items"/>, and <paramref name="pageInfo"/> when given.</summary>
     public static TReply List<TReply>(IEnumerable<IMessage> items, CommonPageInfoResDto pageInfo = null) where TReply : IMessage, new()
@@ -95,10 +95,10 @@ public static class Messages
     }
 
     public static TReply NotFound<TReply>(params IEnumerable<string> ids) where TReply : IMessage, new() =>
-        Reply<TReply>(404, "Not found", ids.Distinct().ToDictionary(id => id, id => "No record has this id"), null);
+        Reply<TReply>(StatusCodes.Status404NotFound, "Not found", ids.Distinct().ToDictionary(id => id, id => "No record has this id"), null);
 
     public static TReply Invalid<TReply>(IDictionary<string, string> errors) where TReply : IMessage, new() =>
-        Reply<TReply>(400, "Invalid request", errors, null);
+        Reply<TReply>(StatusCodes.Status400BadRequest, "Invalid request", errors, null);
 
     static TReply Reply<TReply>(int status, string title, IDictionary<string, string> errors, IMessage data) where TReply : IMessage, new()
     {
